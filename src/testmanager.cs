@@ -733,14 +733,12 @@ public class testmanager : MonoBehaviour
         Debug.Log("score: " + score);
     }
     /// <summary>
-    /// Assigning score to itself leaves it unchanged, so this answer is worth 0 points. It scores
-    /// the same as handlers that skip the update.
+    /// This answer adds no points, so the score only gets logged.
     /// </summary>
     public void PressedButton86()
     {
         GameObject.Find("QA21").transform.localScale = new Vector3(0, 0, 0);
         showhide();
-        score = score;
         Debug.Log("score: " + score);
     }
     public void PressedButton87()
@@ -1715,13 +1713,12 @@ public class testmanager : MonoBehaviour
         Debug.Log("score: " + score);
     }
     /// <summary>
-    /// Assigning score to itself leaves it unchanged, so this answer is worth 0 points.
+    /// This answer adds no points, so the score only gets logged.
     /// </summary>
     public void PressedButton228()
     {
         GameObject.Find("QA57").transform.localScale = new Vector3(0, 0, 0);
         showhide();
-        score = score;
         Debug.Log("score: " + score);
     }
     public void PressedButton229()
