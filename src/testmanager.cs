@@ -69,12 +69,10 @@ public class testmanager : MonoBehaviour
         {
             usedScenes[6] = Random.Range(0, 26);
         } while ((usedScenes[6]==usedScenes[5])||(usedScenes[6]==usedScenes[4])||(usedScenes[6]==usedScenes[3])||(usedScenes[6]==usedScenes[2])||(usedScenes[6]==usedScenes[1])||(usedScenes[6]==usedScenes[0])||(usedScenes[6]==2) || ( usedScenes[6] == 26) || ( usedScenes[6] == 10));
-        // The comparison against usedScenes[5] appears twice. That changes nothing, but the chain
-        // must still compare against all seven earlier entries to keep the eight panels distinct.
         do
         {
             usedScenes[7] = Random.Range(0, 31);
-        } while ((usedScenes[7]==usedScenes[6])||(usedScenes[7]==usedScenes[5])||(usedScenes[7]==usedScenes[5])||(usedScenes[7]==usedScenes[4])||(usedScenes[7]==usedScenes[3])||(usedScenes[7]==usedScenes[2])||(usedScenes[7]==usedScenes[1])||(usedScenes[7]==usedScenes[0])||(usedScenes[7]==2)|| ( usedScenes[7] == 26) || ( usedScenes[7] == 10));
+        } while ((usedScenes[7]==usedScenes[6])||(usedScenes[7]==usedScenes[5])||(usedScenes[7]==usedScenes[4])||(usedScenes[7]==usedScenes[3])||(usedScenes[7]==usedScenes[2])||(usedScenes[7]==usedScenes[1])||(usedScenes[7]==usedScenes[0])||(usedScenes[7]==2)|| ( usedScenes[7] == 26) || ( usedScenes[7] == 10));
 
         // Start sets QAname again before using it, so this value is only read if something runs
         // between Awake and Start.
